@@ -58,6 +58,7 @@ public class GameControllerWorlds : MonoBehaviour
         }
 
         Variables.worldsOn = true;
+        SumStarsInWorld();
         starsInWorlds.worldOneStars.text = GeneralSettings.starsInWorld[0] + "/45";
         starsInWorlds.worldTwoStars.text = GeneralSettings.starsInWorld[1] + "/50";
         starsInWorlds.worldThreeStars.text = GeneralSettings.starsInWorld[2] + "/50";
