@@ -30,7 +30,7 @@ public class GameControllerBaseClass : MonoBehaviour
 
 	public void StartGame ()
 	{
-		foreach (Text text in hiddenObjectsToFindTexts) {
+		for (int i = 0; i < hiddenObjectsToFindTexts.Length; i++) {
 			EnableNextObject ();
 		}
 		SetFindList ();

@@ -287,7 +287,7 @@ namespace UnityEngine
         public static void Log(object message) => Console.WriteLine(message);
     }
 
-    public enum SystemLanguage { English, Thai, Unknown }
+    public enum SystemLanguage { Thai, Unknown }
 
     public static class Application
     {
@@ -296,12 +296,8 @@ namespace UnityEngine
             ?? Path.Combine(Path.GetTempPath(), "HiddenObjectsGame");
 
         // The player's language, from the machine's culture.
-        public static SystemLanguage systemLanguage => CultureInfo.CurrentUICulture.TwoLetterISOLanguageName switch
-        {
-            "en" => SystemLanguage.English,
-            "th" => SystemLanguage.Thai,
-            _ => SystemLanguage.Unknown
-        };
+        public static SystemLanguage systemLanguage =>
+            CultureInfo.CurrentUICulture.TwoLetterISOLanguageName == "th" ? SystemLanguage.Thai : SystemLanguage.Unknown;
     }
 
     // Kept as "key=value" lines in PlayerPrefs.txt in Application.persistentDataPath; read at start, written by Save

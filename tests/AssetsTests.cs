@@ -22,17 +22,16 @@ public class AssetsTests
         return assets;
     }
 
-    static string[] Names(int level) => File.ReadAllLines("levels.txt")[level - 1].Split('\t');
-
     [Fact]
     public void TheNextSceneIsFetchedOnceInTheLevelsFirstGame()
     {
-        string url = Server("scene13"), save = Run.NewSaveFolder(), names = string.Join("\t", Names(12));
+        string url = Server("scene13"), save = Run.NewSaveFolder();
+        string[] names = LevelTests.Names(12);
         for (int run = 0; run < 2; run++)
         {
             Run.Game(() =>
             {
-                Scenes.LoadLevel(12, names.Split('\t'), AssetsController(url));
+                Scenes.LoadLevel(12, names, AssetsController(url));
                 string scene13 = Path.Combine(Application.persistentDataPath, "scene13");
                 Run.FramesUntil(() => File.Exists(scene13));
                 Assert.Equal("placeholder scene13", File.ReadAllText(scene13));
@@ -42,7 +41,7 @@ public class AssetsTests
         Run.Game(() =>
         {
             GeneralSettings.world3GameNumberInLevel[0] = 2;
-            Scenes.LoadLevel(12, names.Split('\t'), AssetsController(url));
+            Scenes.LoadLevel(12, names, AssetsController(url));
             Engine.Frame(20);
             Assert.False(File.Exists(Path.Combine(Application.persistentDataPath, "scene13")));
         });
@@ -51,10 +50,11 @@ public class AssetsTests
     [Fact]
     public void AFailedDownloadIsLoggedAndWritesNothing()
     {
-        string url = Server("scene13"), names = string.Join("\t", Names(14));
+        string url = Server("scene13");
+        string[] names = LevelTests.Names(14);
         Run.Game(() =>
         {
-            Scenes.LoadLevel(14, names.Split('\t'), AssetsController(url));
+            Scenes.LoadLevel(14, names, AssetsController(url));
             Run.FramesUntil(() => Run.Log.Contains("scene15"));
             Assert.Contains("scene15", Run.Log);
             Assert.False(File.Exists(Path.Combine(Application.persistentDataPath, "scene15")));

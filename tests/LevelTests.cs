@@ -5,6 +5,9 @@ using Xunit;
 
 public class LevelTests
 {
+    // A level's hidden objects, named with the keys of its EnableCollider switch in index order.
+    public static string[] Names(int level) => File.ReadAllLines("levels.txt")[level - 1].Split('\t');
+
     static string[] FindList(GameControllerBaseClass game) => game.hiddenObjectsToFindTexts.Select(t => t.text).ToArray();
 
     [Theory]
@@ -13,8 +16,7 @@ public class LevelTests
     [InlineData(11)] [InlineData(12)] [InlineData(13)] [InlineData(14)] [InlineData(15)]
     public void EveryObjectIsFoundInTurnUntilTheListIsBlank(int level)
     {
-        // The level's hidden objects, named with the keys of its EnableCollider switch in index order.
-        string[] names = File.ReadAllLines("levels.txt")[level - 1].Split('\t');
+        string[] names = Names(level);
         Run.Game(() =>
         {
             GameControllerBaseClass game = Scenes.LoadLevel(level, names);
