@@ -17,7 +17,7 @@ public class AssetsController : MonoBehaviour
 			yield break;
 		}
 
-		UnityWebRequest request = UnityWebRequest.Get (filesUrl.TrimEnd ('/') + "/" + fileName);
+		using UnityWebRequest request = UnityWebRequest.Get (filesUrl.TrimEnd ('/') + "/" + fileName);
 		yield return request.SendWebRequest ();
 
 		if (request.error != null) {

@@ -4,8 +4,8 @@ public class Level11GameX : LevelXGameXBaseClass
 {
     protected override void Start()
     {
-        level = Enums.WorldLevels.LEVEL_1;
-        levelTA = Enums.WorldLevels.LEVEL_2;
+        level = Enums.WorldLevels.LEVEL_11;
+        levelTA = Enums.WorldLevels.LEVEL_11_TA;
         gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.teapot;
         gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.cameraHO;
         gameController.hiddenObjectsInThisGame[2].GetComponent<HiddenObject>().translatedWord = LanguageManager.cocktail;

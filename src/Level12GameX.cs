@@ -4,8 +4,8 @@ public class Level12GameX : LevelXGameXBaseClass
 {
     protected override void Start()
     {
-        level = Enums.WorldLevels.LEVEL_2_TA;
-        levelTA = Enums.WorldLevels.LEVEL_3;
+        level = Enums.WorldLevels.LEVEL_12;
+        levelTA = Enums.WorldLevels.LEVEL_12_TA;
         gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.dolphin;
         gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.avocado;
         gameController.hiddenObjectsInThisGame[2].GetComponent<HiddenObject>().translatedWord = LanguageManager.coconut;

@@ -4,8 +4,8 @@ public class Level13GameX : LevelXGameXBaseClass
 {
     protected override void Start()
     {
-        level = Enums.WorldLevels.LEVEL_3_TA;
-        levelTA = Enums.WorldLevels.LEVEL_4;
+        level = Enums.WorldLevels.LEVEL_13;
+        levelTA = Enums.WorldLevels.LEVEL_13_TA;
         gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.Masks;
         gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.teddyBear;
         gameController.hiddenObjectsInThisGame[2].GetComponent<HiddenObject>().translatedWord = LanguageManager.baguette;

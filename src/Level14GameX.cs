@@ -6,8 +6,8 @@ public class Level14GameX : LevelXGameXBaseClass
     protected override void Start()
     {
 
-        this.level = WorldLevels.LEVEL_4_TA;
-        this.levelTA = WorldLevels.LEVEL_5;
+        this.level = WorldLevels.LEVEL_14;
+        this.levelTA = WorldLevels.LEVEL_14_TA;
 
         this.gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.cameraHO;
         this.gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.lollipop;

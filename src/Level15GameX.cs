@@ -5,8 +5,8 @@ public class Level15GameX : LevelXGameXBaseClass
     protected override void Start()
     {
 
-        this.level = WorldLevels.LEVEL_5_TA;
-        this.levelTA = WorldLevels.LEVEL_10_TA;
+        this.level = WorldLevels.LEVEL_15;
+        this.levelTA = WorldLevels.LEVEL_15_TA;
 
         this.gameController.hiddenObjectsInThisGame[0].GetComponent<HiddenObject>().translatedWord = LanguageManager.sailingShip;
         this.gameController.hiddenObjectsInThisGame[1].GetComponent<HiddenObject>().translatedWord = LanguageManager.roses;

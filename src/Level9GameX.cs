@@ -4,8 +4,8 @@ public class Level9GameX : LevelXGameXBaseClass {
 
     // Use this for initialization
     protected override void Start() {
-        level = Enums.WorldLevels.LEVEL_4_TA;
-        levelTA = Enums.WorldLevels.LEVEL_5;
+        level = Enums.WorldLevels.LEVEL_9;
+        levelTA = Enums.WorldLevels.LEVEL_9_TA;
 
         gameController.hiddenObjectsInThisGame[00].GetComponent<HiddenObject>().translatedWord = LanguageManager.harp;
         gameController.hiddenObjectsInThisGame[01].GetComponent<HiddenObject>().translatedWord = LanguageManager.painting;

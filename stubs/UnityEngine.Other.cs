@@ -19,9 +19,10 @@ namespace UnityEngine.SceneManagement
 namespace UnityEngine.Networking
 {
     // The transfer is done for real: http(s) through HttpClient, file:// from the file system.
-    public class UnityWebRequest
+    public class UnityWebRequest : IDisposable
     {
         string url;
+        HttpClient client;
         public string error;
         public DownloadHandler downloadHandler = new DownloadHandler();
 
@@ -30,7 +31,7 @@ namespace UnityEngine.Networking
         public AsyncOperation SendWebRequest()
         {
             Uri uri = new Uri(url);
-            var transfer = uri.IsFile ? Task.Run(() => File.ReadAllBytes(uri.LocalPath)) : new HttpClient().GetByteArrayAsync(uri);
+            var transfer = uri.IsFile ? Task.Run(() => File.ReadAllBytes(uri.LocalPath)) : (client = new HttpClient()).GetByteArrayAsync(uri);
             return new AsyncOperation
             {
                 task = transfer.ContinueWith(t =>
@@ -42,6 +43,8 @@ namespace UnityEngine.Networking
                 })
             };
         }
+
+        public void Dispose() => client?.Dispose();
     }
 
     public class DownloadHandler

@@ -23,6 +23,9 @@ public class LevelTests
             GameObject[] objects = game.hiddenObjectsInThisGame;
             Engine.Frame();
 
+            LevelXGameXBaseClass tags = Object.FindObjectsOfType<LevelXGameXBaseClass>().Single();
+            Assert.Equal(("LEVEL_" + level, level == 1 ? "NULL" : "LEVEL_" + level + "_TA"), (tags.level.ToString(), tags.levelTA.ToString()));
+
             Assert.Equal(names.Take(3).Select(n => n.Trim()), FindList(game));
             Assert.Equal(objects.Select((o, i) => i < 3), objects.Select(o => o.GetComponent<Collider2D>().enabled));
             Engine.Click(objects[3]);
