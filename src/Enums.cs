@@ -1,6 +1,6 @@
 namespace Enums
 {
-	// The worlds' levels in their menu order: each level scene is played as two of them.
+	// The worlds' levels in their menu order: each level scene after the first is played as two of them, the level and its time attack (TA).
 	public enum WorldLevels
 	{
 		NULL,
