@@ -5,7 +5,7 @@ using System.Linq;
 
 public class GameControllerLevel12 : GameControllerBaseClass {
 
-	static Dictionary<string, int> dt = new Dictionary<string, int> {
+	static Dictionary<string, int> hiddenObjectsNumberLevel12 = new Dictionary<string, int> {
 		{"Dolphin",1},
 		{"Avocado",2},
 		{"Coconut",3},

@@ -5,7 +5,7 @@ using System.Linq;
 
 public class GameControllerLevel13 : GameControllerBaseClass {
 	
-	static Dictionary<string, int> du = new Dictionary<string, int> {
+	static Dictionary<string, int> hiddenObjectsNumberLevel13 = new Dictionary<string, int> {
 		{ "Masks", 1 },
 		{ "Teddy Bear", 2 },
 		{ "Baguette", 3 },

@@ -5,7 +5,7 @@ using System.Linq;
 
 public class GameControllerLevel14 : GameControllerBaseClass {
 
-	static Dictionary<string, int> dv = new Dictionary<string, int> {
+	static Dictionary<string, int> hiddenObjectsNumberLevel14 = new Dictionary<string, int> {
 		{ "Camera", 1 },
 		{ "Lollipop", 2 },
 		{ "Flamingo", 3 },
