@@ -40,6 +40,3 @@ namespace Enums
 		SCENE
 	}
 }
-
-// Imported by GameControllerLevel4, 5 and 6; nothing in it is used.
-namespace Common { }

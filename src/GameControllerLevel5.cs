@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Common;
 using System.Linq;
 
 using UnityEngine.EventSystems;
