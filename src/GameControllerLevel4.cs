@@ -145,7 +145,7 @@ public class GameControllerLevel4 : GameControllerBaseClass
                     hiddenObjectsInThisGame[41].GetComponent<Collider2D>().enabled = true;
                     break;
             }
-            hiddenObjectsDictionary.Remove((hiddenObjectsDictionary.First().Key));
+            hiddenObjectsDictionary.Remove(hiddenObjectsDictionary.First().Key);
         }
     }
 }

@@ -152,7 +152,7 @@ public class GameControllerLevel6 : GameControllerBaseClass
                     hiddenObjectsInThisGame[41].GetComponent<Collider2D>().enabled = true;
                     break;
             }
-            hiddenObjectsDictionary.Remove((hiddenObjectsDictionary.First().Key));
+            hiddenObjectsDictionary.Remove(hiddenObjectsDictionary.First().Key);
         }
     }
 }
